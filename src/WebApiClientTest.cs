@@ -25,6 +25,7 @@ namespace WebApiClientTest
             // A non-success reply is not checked; an error body here makes deserialization throw
             // or yield null.
             IList<Site> list = JsonConvert.DeserializeObject<IList<Site>>(str);
+            Assert.Equal(3, list.Count);
             list.ToList().ForEach(x => Console.WriteLine(x.Title + "：" + x.Uri));
         }
     }

@@ -1,0 +1,8 @@
+namespace CNBlogsWebApiDemo.ViewModels
+{
+    public class Site
+    {
+        public string Title { get; set; }
+        public string Uri { get; set; }
+    }
+}
