@@ -2,10 +2,10 @@ using CNBlogsWebApiDemo.ViewModels;
 
 var sites = new List<Site>
 {
-    new Site { Title = "博客园", Uri = "https://www.cnblogs.com" },
-    new Site { Title = "博问", Uri = "https://q.cnblogs.com" },
-    new Site { Title = "闪存", Uri = "https://ing.cnblogs.com" },
-    new Site { Title = "新闻", Uri = "https://news.cnblogs.com" },
+    new Site { Title = "Site 1", Uri = "https://site1.example" },
+    new Site { Title = "Site 2", Uri = "https://site2.example" },
+    new Site { Title = "Site 3", Uri = "https://site3.example" },
+    new Site { Title = "Site 4", Uri = "https://site4.example" },
 };
 var app = WebApplication.Create(args);
 app.MapPost("api/demo/sitelist", (Paging paging) => sites.Skip((paging.Page - 1) * paging.Size).Take(paging.Size));
