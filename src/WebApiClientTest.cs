@@ -19,8 +19,8 @@ namespace WebApiClientTest
             // StringContent defaults to text/plain, so the JSON media type must be set for the
             // service to bind the body as JSON.
             content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-            var client = new HttpClient();
-            var response = client.PostAsync("http://localhost:9000/api/demo/sitelist", content).Result;
+            using var client = new HttpClient();
+            using var response = client.PostAsync("http://localhost:9000/api/demo/sitelist", content).Result;
             string str=response.Content.ReadAsStringAsync().Result;
             // A non-success reply is not checked; an error body here makes deserialization throw
             // or yield null.
